@@ -1,0 +1,30 @@
+using System;
+using BepInEx.Configuration;
+using HarmonyLib;
+using UnityEngine;
+
+namespace FineWoodPieces.Functions;
+[HarmonyPatch]
+public class Patches
+{
+    /// <summary>
+    /// Runs after ZNetScene.Awake so all prefabs, including those from this bundle, are in the
+    /// scene's lookup.
+    /// </summary>
+    [HarmonyPatch(typeof(ZNetScene), "Awake")]
+    [HarmonyPostfix]
+    public static void ZNetSceneAwake_Postfix(ZNetScene __instance)
+    {
+        // Returning early when the scene has no prefabs avoids lookups against an empty list.
+        if (__instance == null) return;
+        if (__instance.m_prefabs == null || __instance.m_prefabs.Count <= 0) return;
+
+        // Prefabs are looked up by the stable hash of their name, the same key the scene indexes
+        // them under.
+        GameObject stone_light_post_prefabDrift = __instance.GetPrefab("BFP_StoneLightPost".GetStableHashCode());
+        Fireplace fireplaceDrift = stone_light_post_prefabDrift.GetComponent<Fireplace>();
+        ItemDrop iteminDrift = __instance.GetPrefab("Coal".GetStableHashCode()).GetComponent<ItemDrop>();
+        // Setting the fuel item on the prefab means every lamp post placed from it burns coal.
+        fireplaceDrift.m_fuelItem = iteminDrift;
+    }
+}
