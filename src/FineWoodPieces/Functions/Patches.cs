@@ -8,6 +8,13 @@ namespace FineWoodPieces.Functions;
 public class Patches
 {
     /// <summary>
+    /// Hands the plug-in's prefabs to the scene before it indexes them.
+    /// </summary>
+    [HarmonyPatch(typeof(ZNetScene), "Awake")]
+    [HarmonyPrefix]
+    public static void ZNetSceneAwake_Prefix(ZNetScene __instance) => __instance.m_prefabs.AddRange(PrefabsSetup.Prefabs);
+
+    /// <summary>
     /// Runs after ZNetScene.Awake so all prefabs, including those from this bundle, are in the
     /// scene's lookup.
     /// </summary>
@@ -27,4 +34,5 @@ public class Patches
         // Setting the fuel item on the prefab means every lamp post placed from it burns coal.
         fireplaceDrift.m_fuelItem = iteminDrift;
     }
+
 }
