@@ -33,6 +33,17 @@ public class Patches
         ItemDrop iteminDrift = __instance.GetPrefab("Coal".GetStableHashCode()).GetComponent<ItemDrop>();
         // Setting the fuel item on the prefab means every lamp post placed from it burns coal.
         fireplaceDrift.m_fuelItem = iteminDrift;
+        RegisterRecipesToObjectDB.Init();
     }
 
+    /// <summary>
+    /// Puts the fine hammer among the items before ObjectDB indexes them, so its recipe can be crafted.
+    /// </summary>
+    [HarmonyPatch(typeof(ObjectDB), "Awake")]
+    [HarmonyPrefix]
+    public static void ObjectDBAwake_Prefix(ObjectDB __instance) => __instance.m_items.Add(PrefabsSetup._fineHammer);
+
+    [HarmonyPatch(typeof(ObjectDB), "Awake")]
+    [HarmonyPostfix]
+    public static void ObjectDBAwake_Postfix() => RegisterRecipesToObjectDB.Init();
 }
