@@ -15,9 +15,9 @@ public static class Host
     public static void Main(string[] args)
     {
         StartPlugin();
-        List<GameObject> game = LoadGamePrefabs(args.Length > 0 ? args[0] : Path.Combine(AppContext.BaseDirectory, "game-prefabs.txt"));
+        List<GameObject> game = LoadGamePrefabs(args.Length > 0 ? args[0] : GamePrefabsFile);
         WakeScene(game);
-        ObjectDB objectDB = WakeObjectDB(game.Where(prefab => prefab.GetComponent<ItemDrop>() != null));
+        ObjectDB objectDB = WakeObjectDB(Items(game));
 
         List<GameObject> menu = PrefabsSetup._fineHammer.GetComponent<ItemDrop>().m_itemData.m_shared.m_buildPieces.m_pieces;
         Console.WriteLine($"{PrefabsSetup._fineHammer.name} builds {menu.Count} pieces:");
@@ -32,9 +32,13 @@ public static class Host
         Console.WriteLine($"{PrefabsSetup._stoneLighPost.name} burns {fuel?.gameObject.name ?? "nothing"}");
     }
 
+    public static readonly string GamePrefabsFile = Path.Combine(AppContext.BaseDirectory, "game-prefabs.txt");
+
     public static Plugin StartPlugin() => new GameObject("BepInEx_Manager").AddComponent<Plugin>();
 
     public static List<GameObject> LoadGamePrefabs(string path) => AssetBundle.LoadFromFile(path).LoadAllAssets<GameObject>().ToList();
+
+    public static IEnumerable<GameObject> Items(IEnumerable<GameObject> prefabs) => prefabs.Where(prefab => prefab.GetComponent<ItemDrop>() != null);
 
     public static ZNetScene WakeScene(IEnumerable<GameObject> prefabs) => Wake<ZNetScene>("_NetScene", scene => scene.m_prefabs.AddRange(prefabs));
 

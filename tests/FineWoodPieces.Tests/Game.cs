@@ -1,7 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.IO;
-using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -21,8 +18,6 @@ internal static class Game
     {
         ZNetScene.instance = null;
         ObjectDB.instance = null;
-        return Host.LoadGamePrefabs(Path.Combine(AppContext.BaseDirectory, "game-prefabs.txt"));
+        return Host.LoadGamePrefabs(Host.GamePrefabsFile);
     }
-
-    public static IEnumerable<GameObject> Items(List<GameObject> prefabs) => prefabs.Where(prefab => prefab.GetComponent<ItemDrop>() != null);
 }

@@ -24,7 +24,7 @@ public class PricingTests
     {
         List<GameObject> game = Game.Prefabs();
         ZNetScene scene = Host.WakeScene(game);
-        Host.WakeObjectDB(Game.Items(game));
+        Host.WakeObjectDB(Host.Items(game));
 
         AssertCosts(PrefabsSetup._barrelClutter, "piece_workbench", ("FineWood", 10), ("Bronze", 4));
         AssertCosts(PrefabsSetup._bronzeFrameChest, "forge", ("Bronze", 4), ("FineWood", 8));
@@ -40,7 +40,7 @@ public class PricingTests
     {
         List<GameObject> game = Game.Prefabs();
         Host.WakeScene(game);
-        ObjectDB objectDB = Host.WakeObjectDB(Game.Items(game));
+        ObjectDB objectDB = Host.WakeObjectDB(Host.Items(game));
         RegisterRecipesToObjectDB.Init();
 
         Assert.Same(PrefabsSetup._fineHammer, objectDB.GetItemPrefab("BFP_FineHammer"));
@@ -68,7 +68,7 @@ public class PricingTests
     public void ObjectDBWakingBeforeTheSceneStillEndsPriced()
     {
         List<GameObject> game = Game.Prefabs();
-        Host.WakeObjectDB(Game.Items(game));
+        Host.WakeObjectDB(Host.Items(game));
         ZNetScene scene = Host.WakeScene(game);
 
         Piece barrel = PrefabsSetup._barrelClutter.GetComponent<Piece>();
