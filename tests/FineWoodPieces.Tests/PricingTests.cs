@@ -44,6 +44,8 @@ public class PricingTests
         RegisterRecipesToObjectDB.Init();
 
         Assert.Same(PrefabsSetup._fineHammer, objectDB.GetItemPrefab("BFP_FineHammer"));
+        Assert.Same(PrefabsSetup._straw, objectDB.GetItemPrefab("BFP_Straw"));
+        Assert.Same(PrefabsSetup._clay, objectDB.GetItemPrefab("BFP_Clay"));
         Recipe recipe = Assert.Single(objectDB.m_recipes, r => r.name == "Recipe_BFP_FineWoodHammer");
         Assert.Same(PrefabsSetup._fineHammer.GetComponent<ItemDrop>(), recipe.m_item);
         Assert.Equal("forge", recipe.m_craftingStation.gameObject.name);

@@ -37,11 +37,12 @@ public class Patches
     }
 
     /// <summary>
-    /// Puts the fine hammer among the items before ObjectDB indexes them, so its recipe can be crafted.
+    /// Puts the fine hammer, the straw and the clay among the items before ObjectDB indexes them, so
+    /// the hammer's recipe can be crafted and the game finds these items again in a saved inventory.
     /// </summary>
     [HarmonyPatch(typeof(ObjectDB), "Awake")]
     [HarmonyPrefix]
-    public static void ObjectDBAwake_Prefix(ObjectDB __instance) => __instance.m_items.Add(PrefabsSetup._fineHammer);
+    public static void ObjectDBAwake_Prefix(ObjectDB __instance) => __instance.m_items.AddRange(new[] { PrefabsSetup._fineHammer, PrefabsSetup._straw, PrefabsSetup._clay });
 
     [HarmonyPatch(typeof(ObjectDB), "Awake")]
     [HarmonyPostfix]
