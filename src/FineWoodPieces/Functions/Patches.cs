@@ -28,11 +28,11 @@ public class Patches
 
         // Prefabs are looked up by the stable hash of their name, the same key the scene indexes
         // them under.
-        GameObject stone_light_post_prefabDrift = __instance.GetPrefab("BFP_StoneLightPost".GetStableHashCode());
-        Fireplace fireplaceDrift = stone_light_post_prefabDrift.GetComponent<Fireplace>();
-        ItemDrop iteminDrift = __instance.GetPrefab("Coal".GetStableHashCode()).GetComponent<ItemDrop>();
+        GameObject stone_light_post_prefab = __instance.GetPrefab("BFP_StoneLightPost".GetStableHashCode());
+        Fireplace fireplace = stone_light_post_prefab.GetComponent<Fireplace>();
+        ItemDrop coal = __instance.GetPrefab("Coal".GetStableHashCode()).GetComponent<ItemDrop>();
         // Setting the fuel item on the prefab means every lamp post placed from it burns coal.
-        fireplaceDrift.m_fuelItem = iteminDrift;
+        fireplace.m_fuelItem = coal;
         RegisterRecipesToObjectDB.Init();
     }
 
