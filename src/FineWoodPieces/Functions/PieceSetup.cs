@@ -84,22 +84,22 @@ namespace FineWoodPieces.Functions
                 { AdminOnly = false, NoConfig = false };
             
             // Floors follow the beam pattern, 1 FineWood for 1x1 and 2 for 2x2.
-            BuildPiece Finewoodfloor1x1drift = new BuildPiece(Plugin._finewoodBundle, "BFP_FineWoodFloor1x1", true, "BFP_FineHammer");
-            Finewoodfloor1x1drift.Crafting.Set(CraftingTable.Workbench);
-            Finewoodfloor1x1drift.Category.Add(BuildPieceCategory.Building);
-            Finewoodfloor1x1drift.RequiredItems.Add("FineWood", 1, true);
-            Finewoodfloor1x1drift.Snapshot();
-            MaterialReplacer.RegisterGameObjectForShaderSwap(Finewoodfloor1x1drift.Prefab, MaterialReplacer.ShaderType.PieceShader);
-            Finewoodfloor1x1drift.SpecialProperties = new SpecialProperties
+            BuildPiece Finewoodfloor1x1 = new BuildPiece(Plugin._finewoodBundle, "BFP_FineWoodFloor1x1", true, "BFP_FineHammer");
+            Finewoodfloor1x1.Crafting.Set(CraftingTable.Workbench);
+            Finewoodfloor1x1.Category.Add(BuildPieceCategory.Building);
+            Finewoodfloor1x1.RequiredItems.Add("FineWood", 1, true);
+            Finewoodfloor1x1.Snapshot();
+            MaterialReplacer.RegisterGameObjectForShaderSwap(Finewoodfloor1x1.Prefab, MaterialReplacer.ShaderType.PieceShader);
+            Finewoodfloor1x1.SpecialProperties = new SpecialProperties
                 { AdminOnly = false, NoConfig = false };
             
-            BuildPiece Finewoodfloor2x2drift = new BuildPiece(Plugin._finewoodBundle, "BFP_FineWoodFloor2x2", true, "BFP_FineHammer");
-            Finewoodfloor2x2drift.Crafting.Set(CraftingTable.Workbench);
-            Finewoodfloor2x2drift.Category.Add(BuildPieceCategory.Building);
-            Finewoodfloor2x2drift.RequiredItems.Add("FineWood", 2, true);
-            Finewoodfloor2x2drift.Snapshot();
-            MaterialReplacer.RegisterGameObjectForShaderSwap(Finewoodfloor2x2drift.Prefab, MaterialReplacer.ShaderType.PieceShader);
-            Finewoodfloor2x2drift.SpecialProperties = new SpecialProperties
+            BuildPiece Finewoodfloor2x2 = new BuildPiece(Plugin._finewoodBundle, "BFP_FineWoodFloor2x2", true, "BFP_FineHammer");
+            Finewoodfloor2x2.Crafting.Set(CraftingTable.Workbench);
+            Finewoodfloor2x2.Category.Add(BuildPieceCategory.Building);
+            Finewoodfloor2x2.RequiredItems.Add("FineWood", 2, true);
+            Finewoodfloor2x2.Snapshot();
+            MaterialReplacer.RegisterGameObjectForShaderSwap(Finewoodfloor2x2.Prefab, MaterialReplacer.ShaderType.PieceShader);
+            Finewoodfloor2x2.SpecialProperties = new SpecialProperties
                 { AdminOnly = false, NoConfig = false };
             
             BuildPiece Finewoodgate = new BuildPiece(Plugin._finewoodBundle, "BFP_FineWoodGate", true, "BFP_FineHammer");
@@ -179,24 +179,22 @@ namespace FineWoodPieces.Functions
             Finewoodroof45filled.SpecialProperties = new SpecialProperties
                 { AdminOnly = false, NoConfig = false };
             
-            // The variable name and prefab name differ here ("cornerdrift" against "RoofCross");
-            // the prefab string is what the game looks up.
-            BuildPiece Finewoodroofcornerdrift26 = new BuildPiece(Plugin._finewoodBundle, "BFP_FineWoodRoofCross26", true, "BFP_FineHammer");
-            Finewoodroofcornerdrift26.Crafting.Set(CraftingTable.Workbench);
-            Finewoodroofcornerdrift26.Category.Add(BuildPieceCategory.Building);
-            Finewoodroofcornerdrift26.RequiredItems.Add("FineWood", 2, true);
-            Finewoodroofcornerdrift26.Snapshot();
-            MaterialReplacer.RegisterGameObjectForShaderSwap(Finewoodroofcornerdrift26.Prefab, MaterialReplacer.ShaderType.PieceShader);
-            Finewoodroofcornerdrift26.SpecialProperties = new SpecialProperties
+            BuildPiece Finewoodroofcross26 = new BuildPiece(Plugin._finewoodBundle, "BFP_FineWoodRoofCross26", true, "BFP_FineHammer");
+            Finewoodroofcross26.Crafting.Set(CraftingTable.Workbench);
+            Finewoodroofcross26.Category.Add(BuildPieceCategory.Building);
+            Finewoodroofcross26.RequiredItems.Add("FineWood", 2, true);
+            Finewoodroofcross26.Snapshot();
+            MaterialReplacer.RegisterGameObjectForShaderSwap(Finewoodroofcross26.Prefab, MaterialReplacer.ShaderType.PieceShader);
+            Finewoodroofcross26.SpecialProperties = new SpecialProperties
                 { AdminOnly = false, NoConfig = false };
             
-            BuildPiece Finewoodroofcornerdrift45 = new BuildPiece(Plugin._finewoodBundle, "BFP_FineWoodRoofCross45", true, "BFP_FineHammer");
-            Finewoodroofcornerdrift45.Crafting.Set(CraftingTable.Workbench);
-            Finewoodroofcornerdrift45.Category.Add(BuildPieceCategory.Building);
-            Finewoodroofcornerdrift45.RequiredItems.Add("FineWood", 2, true);
-            Finewoodroofcornerdrift45.Snapshot();
-            MaterialReplacer.RegisterGameObjectForShaderSwap(Finewoodroofcornerdrift45.Prefab, MaterialReplacer.ShaderType.PieceShader);
-            Finewoodroofcornerdrift45.SpecialProperties = new SpecialProperties
+            BuildPiece Finewoodroofcross45 = new BuildPiece(Plugin._finewoodBundle, "BFP_FineWoodRoofCross45", true, "BFP_FineHammer");
+            Finewoodroofcross45.Crafting.Set(CraftingTable.Workbench);
+            Finewoodroofcross45.Category.Add(BuildPieceCategory.Building);
+            Finewoodroofcross45.RequiredItems.Add("FineWood", 2, true);
+            Finewoodroofcross45.Snapshot();
+            MaterialReplacer.RegisterGameObjectForShaderSwap(Finewoodroofcross45.Prefab, MaterialReplacer.ShaderType.PieceShader);
+            Finewoodroofcross45.SpecialProperties = new SpecialProperties
                 { AdminOnly = false, NoConfig = false };
             
             // Inner and outer corner pieces share the filled-roof cost of 2 FineWood and 8
@@ -294,22 +292,22 @@ namespace FineWoodPieces.Functions
             
             // The upside-down variants are separate prefabs and cost the same 2 FineWood as their
             // upright counterparts.
-            BuildPiece Finewoodwallbeamupdrift = new BuildPiece(Plugin._finewoodBundle, "BFP_FineWoodWallRoof26", true, "BFP_FineHammer");
-            Finewoodwallbeamupdrift.Crafting.Set(CraftingTable.Workbench);
-            Finewoodwallbeamupdrift.Category.Add(BuildPieceCategory.Building);
-            Finewoodwallbeamupdrift.RequiredItems.Add("FineWood", 2, true);
-            Finewoodwallbeamupdrift.Snapshot();
-            MaterialReplacer.RegisterGameObjectForShaderSwap(Finewoodwallbeamupdrift.Prefab, MaterialReplacer.ShaderType.PieceShader);
-            Finewoodwallbeamupdrift.SpecialProperties = new SpecialProperties
+            BuildPiece Finewoodwallbeamup = new BuildPiece(Plugin._finewoodBundle, "BFP_FineWoodWallRoof26", true, "BFP_FineHammer");
+            Finewoodwallbeamup.Crafting.Set(CraftingTable.Workbench);
+            Finewoodwallbeamup.Category.Add(BuildPieceCategory.Building);
+            Finewoodwallbeamup.RequiredItems.Add("FineWood", 2, true);
+            Finewoodwallbeamup.Snapshot();
+            MaterialReplacer.RegisterGameObjectForShaderSwap(Finewoodwallbeamup.Prefab, MaterialReplacer.ShaderType.PieceShader);
+            Finewoodwallbeamup.SpecialProperties = new SpecialProperties
                 { AdminOnly = false, NoConfig = false };
             
-            BuildPiece Finewoodwallbeamupdriftdown = new BuildPiece(Plugin._finewoodBundle, "BFP_FineWoodWallRoof26_UpsideDown", true, "BFP_FineHammer");
-            Finewoodwallbeamupdriftdown.Crafting.Set(CraftingTable.Workbench);
-            Finewoodwallbeamupdriftdown.Category.Add(BuildPieceCategory.Building);
-            Finewoodwallbeamupdriftdown.RequiredItems.Add("FineWood", 2, true);
-            Finewoodwallbeamupdriftdown.Snapshot();
-            MaterialReplacer.RegisterGameObjectForShaderSwap(Finewoodwallbeamupdriftdown.Prefab, MaterialReplacer.ShaderType.PieceShader);
-            Finewoodwallbeamupdriftdown.SpecialProperties = new SpecialProperties
+            BuildPiece Finewoodwallbeamupdown = new BuildPiece(Plugin._finewoodBundle, "BFP_FineWoodWallRoof26_UpsideDown", true, "BFP_FineHammer");
+            Finewoodwallbeamupdown.Crafting.Set(CraftingTable.Workbench);
+            Finewoodwallbeamupdown.Category.Add(BuildPieceCategory.Building);
+            Finewoodwallbeamupdown.RequiredItems.Add("FineWood", 2, true);
+            Finewoodwallbeamupdown.Snapshot();
+            MaterialReplacer.RegisterGameObjectForShaderSwap(Finewoodwallbeamupdown.Prefab, MaterialReplacer.ShaderType.PieceShader);
+            Finewoodwallbeamupdown.SpecialProperties = new SpecialProperties
                 { AdminOnly = false, NoConfig = false };
             
             BuildPiece Finewoodwallbeamupfilled = new BuildPiece(Plugin._finewoodBundle, "BFP_FineWoodWallRoof45", true, "BFP_FineHammer");
